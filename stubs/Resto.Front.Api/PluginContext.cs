@@ -1,5 +1,4 @@
 // Stand-in for iikoFront's plug-in API, which the host program hands to a plug-in.
-// A real plug-in build references the host's own Resto.Front.Api assembly instead.
 using System;
 
 namespace Resto.Front.Api

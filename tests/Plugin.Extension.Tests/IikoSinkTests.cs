@@ -13,7 +13,7 @@ namespace Plugin.Extension.Tests
             var output = new StringWriter();
             Console.SetOut(output);
             write(new LoggerConfiguration().MinimumLevel.Verbose().WriteTo.IikoSink(formatProvider).CreateLogger());
-            return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+            return output.ToString().TrimEnd().Split(Environment.NewLine);
         }
 
         [Fact]
@@ -27,20 +27,25 @@ namespace Plugin.Extension.Tests
         [Fact]
         public void MapsLevelsToPluginLog()
         {
+            var error = new Exception("broken");
             var lines = Write(null, log =>
             {
                 log.Information("opened");
                 log.Error("failed");
-                log.Error(new InvalidOperationException("broken"), "crashed");
-                log.Debug("checked");
+                log.Error(error, "crashed");
+                log.Debug(error, "checked");
+                log.Warning(error, "slow");
+                log.Fatal(error, "halted");
             });
 
             Assert.Equal(new[]
             {
                 "INFO opened",
                 "ERROR failed",
-                "ERROR crashed System.InvalidOperationException: broken",
-                "WARN checked"
+                "ERROR crashed System.Exception: broken",
+                "INFO checked System.Exception: broken",
+                "WARN slow System.Exception: broken",
+                "ERROR halted System.Exception: broken"
             }, lines);
         }
     }
